@@ -1,0 +1,6 @@
+namespace Obsalin.Services
+{
+    public class Log
+    {
+    }
+}
